@@ -29,6 +29,13 @@ namespace Minonex.Services.Coldfusion.Frontend.Interfaces.Tests {
         }
 
         [Fact]
+        public void IconShipsBesideThePlugin()
+        {
+            Assert.Equal("Coldfusion.gif", component.Icon);
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(System.AppContext.BaseDirectory, component.Icon)));
+        }
+
+        [Fact]
         public void NoShortcutsOrForms()
         {
             Assert.Null(component.Shortcuts);
