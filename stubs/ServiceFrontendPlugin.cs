@@ -1,5 +1,4 @@
-// Plain stand-in for the control panel's plug-in API, which is not available here: only what the
-// plug-in overrides or calls and what the panel reads.
+// Plain stand-in for the control panel's plug-in API, which is not available here.
 namespace Minonex.WVH {
 
     public class ServiceComponentID
@@ -13,7 +12,7 @@ namespace Minonex.WVH {
 
         public override string ToString()
         {
-            return this.guid.ToString();
+            return guid.ToString();
         }
     }
 }
@@ -44,9 +43,9 @@ namespace Minonex.WVH.ServiceFrontendPlugin {
 
         public QuotaObject(string firstGuid, string secondGuid, int defaultLimit)
         {
-            this.FirstGuid = firstGuid;
-            this.SecondGuid = secondGuid;
-            this.DefaultLimit = defaultLimit;
+            FirstGuid = firstGuid;
+            SecondGuid = secondGuid;
+            DefaultLimit = defaultLimit;
         }
     }
 
